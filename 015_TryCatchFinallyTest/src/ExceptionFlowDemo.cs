@@ -26,7 +26,7 @@ namespace TryCatchFinallyTest
 					catch//异常一旦发生，catch子句会捕获这个异常
 					{
 						System.Console.WriteLine("异常发生，catch子句捕获了这个异常，并进行了处理，程序继续运行。");
-						I=-1;
+						I=4;
 					}
 				}
 				finally//无论异常是否发生，finally子句内的代码总会执行
