@@ -28,6 +28,20 @@ namespace Tests
         }
 
         [Fact]
+        public void DirectoryInfoTestKeepsWhatWasAlreadyInTheFolder()
+        {
+            using (var run = new ProgramRun())
+            {
+                Directory.CreateDirectory(Path.Combine(run.PathOf(@"c:\temp"), "keep"));
+                File.WriteAllText(Path.Combine(run.PathOf(@"c:\temp"), "keep.txt"), "keep");
+                run.Start("DirectoryInfoTest");
+                Assert.True(run.ExitCode == 0, run.Errors);
+                Assert.Equal(new[] { "keep", "keep.txt" },
+                    Directory.GetFileSystemEntries(run.PathOf(@"c:\temp")).Select(Path.GetFileName).OrderBy(n => n, System.StringComparer.Ordinal));
+            }
+        }
+
+        [Fact]
         public void DirectoryTestMovesTheSourceFolderOntoTheTarget()
         {
             using (var run = new ProgramRun())

@@ -10,8 +10,9 @@ namespace DirectoryInfoTest
             // 实例化对象引用一个路径，这里不真正创建目录
             DirectoryInfo parent = new DirectoryInfo(@"c:\temp");
             // Exists is read from the path when first accessed, so Create only runs when the
-            // folder is missing.
-            if (!parent.Exists)
+            // folder is missing. Only a folder that this run created is deleted at the end.
+            bool created = !parent.Exists;
+            if (created)
             {
                 // 目录不存在时创建
                 parent.Create();
@@ -67,19 +68,24 @@ namespace DirectoryInfoTest
                 Console.WriteLine("目录不存在错误");
                 return;
             }
-            // Only the top-level subfolders are listed, so 子目录2 and 子目录3 go away with 子目录1 through
-            // the recursive delete.
+            // Only the top-level subfolders are listed, and only those this run created are deleted,
+            // so 子目录2 and 子目录3 go away with 子目录1 through the recursive delete and anything
+            // that was already there stays.
             foreach (DirectoryInfo dir in subdir)
             {
+                if (dir.FullName != dir1.FullName && dir.FullName != dir3.FullName)
+                    continue;
                 // 删除目录下的所有子目录和文件（同样传true），false是不删除子目录或文件
                 dir.Delete(true);
                 Console.WriteLine("删除了目录: {0} （包含其中所有文件和子目录）", dir.FullName);
             }
-            // Non-recursive delete: it throws IOException if anything is still inside, so it
-            // relies on the loop above having removed every subfolder. Files placed directly in
-            // the folder are not deleted, and this call is not inside a try.
-            parent.Delete(false);
-            Console.WriteLine("删除了目录: {0}", parent.FullName);
+            // Non-recursive delete of a folder this run created, which the loop above has emptied;
+            // a folder that was already there is kept with what it holds.
+            if (created)
+            {
+                parent.Delete(false);
+                Console.WriteLine("删除了目录: {0}", parent.FullName);
+            }
         }
     }
 }

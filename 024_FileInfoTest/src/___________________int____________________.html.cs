@@ -28,7 +28,7 @@ namespace FileInfoTest
                 Console.WriteLine("源文件 {0} 不存在", sourceName);
                 return;
             }
-            catch (IOException)
+            catch (IOException) when (File.Exists(destName))
             {
                 Console.WriteLine("目标文件 {0} 已经存在", destName);
                 return;

@@ -19,7 +19,7 @@ namespace FileTest
                 File.Delete(filePath);
             // The earlier delete means this always starts from an empty file, never appending to
             // an old one.
-            File.Create(filePath);
+            File.Create(filePath).Close();
 
             // 对文件进行简单读取操作
             Console.WriteLine("****************读取文件属性*********************");
