@@ -3,7 +3,7 @@ namespace SummerTest
 {
 	public class Summer
 	{
-		int sum = (int) 0;
+		int sum = 0;
 		int count = 0;
 		float average;
 	
