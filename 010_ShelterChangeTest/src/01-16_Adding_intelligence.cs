@@ -23,8 +23,8 @@ namespace ShelterChangeTest
     {
         public static void Main()
         {
-            // The implicit conversion from int would apply even without this cast.
-            Number a = (Number)10;
+            // The implicit conversion from int turns 10 into a Number.
+            Number a = 10;
 
             Console.WriteLine((int)a);
             Console.WriteLine((string)a);
