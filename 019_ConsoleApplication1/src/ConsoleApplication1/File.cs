@@ -8,13 +8,13 @@ namespace ConsoleApplication1
     /// </summary>
     public class File
     {
-        private string s_filename;
+        private string filename;
         public string Filename {
-            get { return s_filename; }
+            get { return filename; }
             set
             {
                 // Assigning an equal string leaves the field unchanged.
-                if (s_filename != value) s_filename = value;
+                if (filename != value) filename = value;
             }
         }
         public File() { }
