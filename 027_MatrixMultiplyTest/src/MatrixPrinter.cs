@@ -7,10 +7,10 @@ namespace MatrixMultiplyTest {
             int[,] matrixA = { { 1, 2, 3 }, { 4, 5, 6 } };
             int[,] matrixB = { { 7, 8 }, { 9, 10 }, { 11, 12 } };
             int[,] matrixC = new int[2, 2];
-            for (int index_1 = 0; index_1 < 2; index_1++)
-                for (int index_2 = 0; index_2 < 2; index_2++)
-                    for (int index_3 = 0; index_3 < 3; index_3++)
-                        matrixC[index_1, index_2] += matrixA[index_1, index_3] * matrixB[index_3, index_2];
+            for (int row = 0; row < 2; row++)
+                for (int column = 0; column < 2; column++)
+                    for (int inner = 0; inner < 3; inner++)
+                        matrixC[row, column] += matrixA[row, inner] * matrixB[inner, column];
             WriteMatrix(matrixC, 2, 2);
         }
 
@@ -20,10 +20,10 @@ namespace MatrixMultiplyTest {
         /// </summary>
         private static void WriteMatrix(int[,] matrixX, int rowCount, int columnCount)
         {
-            for (int index_1 = 0; index_1 < rowCount; index_1++)
+            for (int row = 0; row < rowCount; row++)
             {
-                for (int index_2 = 0; index_2 < columnCount; index_2++)
-                    Console.Write(matrixX[index_1, index_2] + "\t");
+                for (int column = 0; column < columnCount; column++)
+                    Console.Write(matrixX[row, column] + "\t");
                 Console.WriteLine();
             }
         }
