@@ -41,8 +41,7 @@ namespace PropertyHolderTest
             // Prints "Property Value: 5".
             Console.WriteLine("Property Value: {0}", testPropObject.SomeProperty);
 
-            // Exit code 0 tells the benchmark runner the run succeeded; any other value would be
-            // read as a failure.
+            // Exit code 0 tells the caller that the run succeeded.
             return 0;
         }
     }
